@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Xml.Serialization;
-using UnityEngine.UI;
 
 /// <summary>
 /// Everything here is public static and writable, so any script can reassign it at runtime.
